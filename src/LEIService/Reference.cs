@@ -1023,4 +1023,1165 @@ namespace Bramelix.Integration.LEIService {
             }
         }
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DatiClient", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class DatiClient : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string CodiceClientField;
+        
+        private string CodiceOperatoreField;
+        
+        private string CodicePdvField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceClient {
+            get {
+                return this.CodiceClientField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceClientField, value) != true)) {
+                    this.CodiceClientField = value;
+                    this.RaisePropertyChanged("CodiceClient");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceOperatore {
+            get {
+                return this.CodiceOperatoreField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceOperatoreField, value) != true)) {
+                    this.CodiceOperatoreField = value;
+                    this.RaisePropertyChanged("CodiceOperatore");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodicePdv {
+            get {
+                return this.CodicePdvField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodicePdvField, value) != true)) {
+                    this.CodicePdvField = value;
+                    this.RaisePropertyChanged("CodicePdv");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ShieldHeader", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class ShieldHeader : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string ContextField;
+        
+        private string IPAddressField;
+        
+        private string PasswordField;
+        
+        private System.Guid SignatureField;
+        
+        private string UsernameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Context {
+            get {
+                return this.ContextField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContextField, value) != true)) {
+                    this.ContextField = value;
+                    this.RaisePropertyChanged("Context");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IPAddress {
+            get {
+                return this.IPAddressField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IPAddressField, value) != true)) {
+                    this.IPAddressField = value;
+                    this.RaisePropertyChanged("IPAddress");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Password {
+            get {
+                return this.PasswordField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PasswordField, value) != true)) {
+                    this.PasswordField = value;
+                    this.RaisePropertyChanged("Password");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Signature {
+            get {
+                return this.SignatureField;
+            }
+            set {
+                if ((this.SignatureField.Equals(value) != true)) {
+                    this.SignatureField = value;
+                    this.RaisePropertyChanged("Signature");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Username {
+            get {
+                return this.UsernameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UsernameField, value) != true)) {
+                    this.UsernameField = value;
+                    this.RaisePropertyChanged("Username");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RisultatoProfiloPartecipante", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class RisultatoProfiloPartecipante : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private Bramelix.Integration.LEIService.ProfiloPartecipante ProfiloField;
+        
+        private Bramelix.Integration.LEIService.ProprietaPartecipante[] ProprietaField;
+        
+        private Bramelix.Integration.LEIService.RisultatoOperazione RisultatoOperazioneField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.ProfiloPartecipante Profilo {
+            get {
+                return this.ProfiloField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ProfiloField, value) != true)) {
+                    this.ProfiloField = value;
+                    this.RaisePropertyChanged("Profilo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.ProprietaPartecipante[] Proprieta {
+            get {
+                return this.ProprietaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ProprietaField, value) != true)) {
+                    this.ProprietaField = value;
+                    this.RaisePropertyChanged("Proprieta");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.RisultatoOperazione RisultatoOperazione {
+            get {
+                return this.RisultatoOperazioneField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RisultatoOperazioneField, value) != true)) {
+                    this.RisultatoOperazioneField = value;
+                    this.RaisePropertyChanged("RisultatoOperazione");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProfiloPartecipante", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class ProfiloPartecipante : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string CognomeField;
+        
+        private string EmailField;
+        
+        private string NomeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Cognome {
+            get {
+                return this.CognomeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CognomeField, value) != true)) {
+                    this.CognomeField = value;
+                    this.RaisePropertyChanged("Cognome");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email {
+            get {
+                return this.EmailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EmailField, value) != true)) {
+                    this.EmailField = value;
+                    this.RaisePropertyChanged("Email");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Nome {
+            get {
+                return this.NomeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NomeField, value) != true)) {
+                    this.NomeField = value;
+                    this.RaisePropertyChanged("Nome");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProprietaPartecipante", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class ProprietaPartecipante : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string KeyField;
+        
+        private string ValueField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.KeyField, value) != true)) {
+                    this.KeyField = value;
+                    this.RaisePropertyChanged("Key");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ValueField, value) != true)) {
+                    this.ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RisultatoElencoSchedeNegozio", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class RisultatoElencoSchedeNegozio : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private Bramelix.Integration.LEIService.RisultatoOperazione RisultatoOperazioneField;
+        
+        private Bramelix.Integration.LEIService.SchedaNegozio[] SchedeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.RisultatoOperazione RisultatoOperazione {
+            get {
+                return this.RisultatoOperazioneField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RisultatoOperazioneField, value) != true)) {
+                    this.RisultatoOperazioneField = value;
+                    this.RaisePropertyChanged("RisultatoOperazione");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.SchedaNegozio[] Schede {
+            get {
+                return this.SchedeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SchedeField, value) != true)) {
+                    this.SchedeField = value;
+                    this.RaisePropertyChanged("Schede");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RisultatoSchedaNegozio", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class RisultatoSchedaNegozio : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private Bramelix.Integration.LEIService.RisultatoOperazione RisultatoOperazioneField;
+        
+        private Bramelix.Integration.LEIService.SchedaNegozio SchedaField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.RisultatoOperazione RisultatoOperazione {
+            get {
+                return this.RisultatoOperazioneField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RisultatoOperazioneField, value) != true)) {
+                    this.RisultatoOperazioneField = value;
+                    this.RaisePropertyChanged("RisultatoOperazione");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.SchedaNegozio Scheda {
+            get {
+                return this.SchedaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SchedaField, value) != true)) {
+                    this.SchedaField = value;
+                    this.RaisePropertyChanged("Scheda");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SchedaNegozio", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class SchedaNegozio : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string AliasField;
+        
+        private string CapField;
+        
+        private string CodiceField;
+        
+        private string ComuneField;
+        
+        private string EmailField;
+        
+        private string IndirizzoField;
+        
+        private string InsegnaField;
+        
+        private decimal LatitudineField;
+        
+        private decimal LongitudineField;
+        
+        private string NomeField;
+        
+        private Bramelix.Integration.LEIService.OrariPdv OrariField;
+        
+        private string ProvinciaField;
+        
+        private Bramelix.Integration.LEIService.ServizioPdv[] ServiziField;
+        
+        private string TelefonoField;
+        
+        private string UrlVolantinoField;
+        
+        private Bramelix.Integration.LEIService.MediaPdv[] VolantiniField;
+        
+        private string WebSiteField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Alias {
+            get {
+                return this.AliasField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AliasField, value) != true)) {
+                    this.AliasField = value;
+                    this.RaisePropertyChanged("Alias");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Cap {
+            get {
+                return this.CapField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CapField, value) != true)) {
+                    this.CapField = value;
+                    this.RaisePropertyChanged("Cap");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice {
+            get {
+                return this.CodiceField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceField, value) != true)) {
+                    this.CodiceField = value;
+                    this.RaisePropertyChanged("Codice");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Comune {
+            get {
+                return this.ComuneField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ComuneField, value) != true)) {
+                    this.ComuneField = value;
+                    this.RaisePropertyChanged("Comune");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email {
+            get {
+                return this.EmailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EmailField, value) != true)) {
+                    this.EmailField = value;
+                    this.RaisePropertyChanged("Email");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Indirizzo {
+            get {
+                return this.IndirizzoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IndirizzoField, value) != true)) {
+                    this.IndirizzoField = value;
+                    this.RaisePropertyChanged("Indirizzo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Insegna {
+            get {
+                return this.InsegnaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InsegnaField, value) != true)) {
+                    this.InsegnaField = value;
+                    this.RaisePropertyChanged("Insegna");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Latitudine {
+            get {
+                return this.LatitudineField;
+            }
+            set {
+                if ((this.LatitudineField.Equals(value) != true)) {
+                    this.LatitudineField = value;
+                    this.RaisePropertyChanged("Latitudine");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Longitudine {
+            get {
+                return this.LongitudineField;
+            }
+            set {
+                if ((this.LongitudineField.Equals(value) != true)) {
+                    this.LongitudineField = value;
+                    this.RaisePropertyChanged("Longitudine");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Nome {
+            get {
+                return this.NomeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NomeField, value) != true)) {
+                    this.NomeField = value;
+                    this.RaisePropertyChanged("Nome");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.OrariPdv Orari {
+            get {
+                return this.OrariField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OrariField, value) != true)) {
+                    this.OrariField = value;
+                    this.RaisePropertyChanged("Orari");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Provincia {
+            get {
+                return this.ProvinciaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ProvinciaField, value) != true)) {
+                    this.ProvinciaField = value;
+                    this.RaisePropertyChanged("Provincia");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.ServizioPdv[] Servizi {
+            get {
+                return this.ServiziField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ServiziField, value) != true)) {
+                    this.ServiziField = value;
+                    this.RaisePropertyChanged("Servizi");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Telefono {
+            get {
+                return this.TelefonoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TelefonoField, value) != true)) {
+                    this.TelefonoField = value;
+                    this.RaisePropertyChanged("Telefono");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UrlVolantino {
+            get {
+                return this.UrlVolantinoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UrlVolantinoField, value) != true)) {
+                    this.UrlVolantinoField = value;
+                    this.RaisePropertyChanged("UrlVolantino");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.MediaPdv[] Volantini {
+            get {
+                return this.VolantiniField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VolantiniField, value) != true)) {
+                    this.VolantiniField = value;
+                    this.RaisePropertyChanged("Volantini");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string WebSite {
+            get {
+                return this.WebSiteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.WebSiteField, value) != true)) {
+                    this.WebSiteField = value;
+                    this.RaisePropertyChanged("WebSite");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServizioPdv", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class ServizioPdv : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string CodiceField;
+        
+        private string CodiceCategoriaField;
+        
+        private string DescrizioneField;
+        
+        private string DescrizioneCategoriaField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice {
+            get {
+                return this.CodiceField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceField, value) != true)) {
+                    this.CodiceField = value;
+                    this.RaisePropertyChanged("Codice");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceCategoria {
+            get {
+                return this.CodiceCategoriaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceCategoriaField, value) != true)) {
+                    this.CodiceCategoriaField = value;
+                    this.RaisePropertyChanged("CodiceCategoria");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione {
+            get {
+                return this.DescrizioneField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescrizioneField, value) != true)) {
+                    this.DescrizioneField = value;
+                    this.RaisePropertyChanged("Descrizione");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DescrizioneCategoria {
+            get {
+                return this.DescrizioneCategoriaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescrizioneCategoriaField, value) != true)) {
+                    this.DescrizioneCategoriaField = value;
+                    this.RaisePropertyChanged("DescrizioneCategoria");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OrariPdv", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class OrariPdv : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool ApertoOraField;
+        
+        private System.DateTime[] ApertureStraordinarieField;
+        
+        private System.DateTime[] ChiusureField;
+        
+        private Bramelix.Integration.LEIService.FasciaOraria[] FasceSettimanaliField;
+        
+        private string OrariAperturaStringField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool ApertoOra {
+            get {
+                return this.ApertoOraField;
+            }
+            set {
+                if ((this.ApertoOraField.Equals(value) != true)) {
+                    this.ApertoOraField = value;
+                    this.RaisePropertyChanged("ApertoOra");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime[] ApertureStraordinarie {
+            get {
+                return this.ApertureStraordinarieField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ApertureStraordinarieField, value) != true)) {
+                    this.ApertureStraordinarieField = value;
+                    this.RaisePropertyChanged("ApertureStraordinarie");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime[] Chiusure {
+            get {
+                return this.ChiusureField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ChiusureField, value) != true)) {
+                    this.ChiusureField = value;
+                    this.RaisePropertyChanged("Chiusure");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Bramelix.Integration.LEIService.FasciaOraria[] FasceSettimanali {
+            get {
+                return this.FasceSettimanaliField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FasceSettimanaliField, value) != true)) {
+                    this.FasceSettimanaliField = value;
+                    this.RaisePropertyChanged("FasceSettimanali");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string OrariAperturaString {
+            get {
+                return this.OrariAperturaStringField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OrariAperturaStringField, value) != true)) {
+                    this.OrariAperturaStringField = value;
+                    this.RaisePropertyChanged("OrariAperturaString");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FasciaOraria", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class FasciaOraria : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.TimeSpan AlleField;
+        
+        private System.TimeSpan DalleField;
+        
+        private int GiornoSettimanaField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.TimeSpan Alle {
+            get {
+                return this.AlleField;
+            }
+            set {
+                if ((this.AlleField.Equals(value) != true)) {
+                    this.AlleField = value;
+                    this.RaisePropertyChanged("Alle");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.TimeSpan Dalle {
+            get {
+                return this.DalleField;
+            }
+            set {
+                if ((this.DalleField.Equals(value) != true)) {
+                    this.DalleField = value;
+                    this.RaisePropertyChanged("Dalle");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int GiornoSettimana {
+            get {
+                return this.GiornoSettimanaField;
+            }
+            set {
+                if ((this.GiornoSettimanaField.Equals(value) != true)) {
+                    this.GiornoSettimanaField = value;
+                    this.RaisePropertyChanged("GiornoSettimana");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MediaPdv", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class MediaPdv : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.DateTime DataValiditaAField;
+        
+        private System.DateTime DataValiditaDaField;
+        
+        private string DescrizioneField;
+        
+        private string FileUrlField;
+        
+        private string PreviewUrlField;
+        
+        private string TitleField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DataValiditaA {
+            get {
+                return this.DataValiditaAField;
+            }
+            set {
+                if ((this.DataValiditaAField.Equals(value) != true)) {
+                    this.DataValiditaAField = value;
+                    this.RaisePropertyChanged("DataValiditaA");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DataValiditaDa {
+            get {
+                return this.DataValiditaDaField;
+            }
+            set {
+                if ((this.DataValiditaDaField.Equals(value) != true)) {
+                    this.DataValiditaDaField = value;
+                    this.RaisePropertyChanged("DataValiditaDa");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione {
+            get {
+                return this.DescrizioneField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescrizioneField, value) != true)) {
+                    this.DescrizioneField = value;
+                    this.RaisePropertyChanged("Descrizione");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FileUrl {
+            get {
+                return this.FileUrlField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FileUrlField, value) != true)) {
+                    this.FileUrlField = value;
+                    this.RaisePropertyChanged("FileUrl");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PreviewUrl {
+            get {
+                return this.PreviewUrlField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PreviewUrlField, value) != true)) {
+                    this.PreviewUrlField = value;
+                    this.RaisePropertyChanged("PreviewUrl");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TitleField, value) != true)) {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RisultatoTitoliStudio", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class RisultatoTitoliStudio : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RisultatoElencoBuoni", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class RisultatoElencoBuoni : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RisultatoRichiestaStampaFisica", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class RisultatoRichiestaStampaFisica : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RisultatoRichiestaCardEcommerce", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class RisultatoRichiestaCardEcommerce : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TaglioBuono", Namespace="http://schemas.datacontract.org/2004/07/Bramelix.Loyalty.WS.DTO")]
+    public class TaglioBuono : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class DettaglioCardCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public DettaglioCardCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class StoricoMovimentiCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public StoricoMovimentiCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class SaldoPuntiCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public SaldoPuntiCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GenerazioneBuonoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public GenerazioneBuonoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class VerificaBuonoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public VerificaBuonoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class UtilizzaBuonoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public UtilizzaBuonoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class ElencaTagliBuonoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public ElencaTagliBuonoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class ElencaTitoliStudioCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public ElencaTitoliStudioCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class ElencaBuoniAttiviCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public ElencaBuoniAttiviCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class OttieniProfiloPartecipanteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public OttieniProfiloPartecipanteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class RichiediStampaFisicaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public RichiediStampaFisicaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class RichiediSchedaNegozioCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public RichiediSchedaNegozioCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class ElencaSchedeNegozioCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public ElencaSchedeNegozioCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class OttieniCardEcommerceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public OttieniCardEcommerceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
 }
