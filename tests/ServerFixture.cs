@@ -1,4 +1,5 @@
 using System;
+using System.Reactive.Linq;
 
 using Microsoft.AspNetCore.Builder;
 using Xamarin.Forms;
@@ -46,7 +47,7 @@ namespace Backend.Tests
 
         protected ServerTests()
         {
-            BlobCache.LocalMachine.InvalidateAll();
+            BlobCache.LocalMachine.InvalidateAll().Wait();
         }
 
         protected int ServerCalls => SoapServer.Calls - callsBefore;
