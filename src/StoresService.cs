@@ -32,10 +32,10 @@ namespace Bramelix.Integration
             // than thrown to the caller.
             try
             {
-                // The store list is cached for one day under a single key, so it is shared across
-                // users and cultures even though both are passed to the remote call.
+                // The store list is cached for one day, apart for anonymous and logged-in users, as
+                // the remote call depends on which; nothing in the list depends on the culture.
                 return await
-                    CacheHelper.GetFromCache("op_stores", new TimeSpan(24, 0, 0), forceRefresh,
+                    CacheHelper.GetFromCache(string.Format("op_stores_{0}", user.IsAnonymous() ? "anon" : "logg"), new TimeSpan(24, 0, 0), forceRefresh,
                         async () => await GetStoresRemote(user, cultureInfo));
             }
             catch (Exception ex)
@@ -49,12 +49,12 @@ namespace Bramelix.Integration
         {
             try
             {
-                // Store details are cached for 30 minutes; forceRefresh skips the cache and calls
-                // the service.
+                // Store details are cached for 30 minutes, apart for each culture as the hours are
+                // built in it; forceRefresh skips the cache and calls the service.
                 return
                     await
                         CacheHelper.GetFromCache(
-                            string.Format("op_store_{0}_{1}", id, user.IsAnonymous() ? "anon" : "logg"), new TimeSpan(0, 30, 0),
+                            string.Format("op_store_{0}_{1}_{2}", id, user.IsAnonymous() ? "anon" : "logg", cultureInfo.Name), new TimeSpan(0, 30, 0),
                             forceRefresh,
                             async () => await GetStoreRemote(id, user,cultureInfo));
             }

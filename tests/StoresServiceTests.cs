@@ -83,6 +83,29 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public async Task GetStores_keeps_anonymous_and_logged_in_users_apart_in_the_cache()
+        {
+            var loggedIn = new User { Username = "Maria" };
+
+            await storesService.GetStores(anonymous, Italian);
+            await storesService.GetStores(loggedIn, Italian);
+            await storesService.GetStores(anonymous, Italian);
+            await storesService.GetStores(loggedIn, Italian);
+
+            Assert.Equal(2, ServerCalls);
+        }
+
+        [Fact]
+        public async Task GetStore_keeps_cultures_apart_in_the_cache()
+        {
+            await storesService.GetStore("101", anonymous, Italian);
+
+            var result = await storesService.GetStore("101", anonymous, new CultureInfo("en-US"));
+
+            Assert.Equal("Sun", result.Result.Hours.Timetables[0].Day);
+        }
+
+        [Fact]
         public async Task GetStore_keeps_anonymous_and_logged_in_users_apart_in_the_cache()
         {
             var loggedIn = new User { Username = "Maria" };
