@@ -24,6 +24,7 @@ namespace Bramelix.Integration
         public async Task<OperationResult<User>> LoginWithEmail(string email, string password)
         {
             var operationResult = OperationResult<User>.IsFailed();
+            ServizioLoginUtenteServiceClient weiClient = null;
 
             try
             {
@@ -33,7 +34,7 @@ namespace Bramelix.Integration
 
                 if (!string.IsNullOrEmpty(email) && !string.IsNullOrEmpty(password))
                 {
-                    var weiClient = new ServizioLoginUtenteServiceClient();
+                    weiClient = new ServizioLoginUtenteServiceClient();
 
                     var shieldHeader = WEIHelper.GetShieldHeader();
 
@@ -97,7 +98,8 @@ namespace Bramelix.Integration
             catch (Exception ex)
             {
                 // Exceptions, including network faults, are recorded on the failed result instead
-                // of being thrown to the caller.
+                // of being thrown to the caller; the channel they leave open is aborted.
+                weiClient?.Abort();
                 operationResult.AddError("AuthService.LoginWithEmail", ex);
             }
 
@@ -111,6 +113,7 @@ namespace Bramelix.Integration
         public async Task<OperationResult<User>> LoginWithCard(string number, string secureCode)
         {
             var operationResult = OperationResult<User>.IsFailed();
+            LoyaltyEcommerceIntegrationClient leiClient = null;
 
             try
             {
@@ -118,7 +121,7 @@ namespace Bramelix.Integration
 
                 if (!string.IsNullOrEmpty(number) && !string.IsNullOrEmpty(secureCode))
                 {
-                    var leiClient = new LoyaltyEcommerceIntegrationClient();
+                    leiClient = new LoyaltyEcommerceIntegrationClient();
 
                     var datiClient = LEIHelper.GetDatiClient();
 
@@ -166,6 +169,7 @@ namespace Bramelix.Integration
             }
             catch (Exception ex)
             {
+                leiClient?.Abort();
                 operationResult.AddError("AuthService.LoginWithCard", ex);
             }
 

@@ -66,12 +66,13 @@ namespace Bramelix.Integration
 
         private async Task<OperationResult<IEnumerable<Store>>> GetStoresRemote(User user, CultureInfo cultureInfo)
         {
+            LoyaltyEcommerceIntegrationClient lc = null;
             try
             {
                 var rdo = OperationResult<IEnumerable<Store>>.IsFailed();
                 var stores = Enumerable.Empty<Store>();
 
-                var lc = new LoyaltyEcommerceIntegrationClient();
+                lc = new LoyaltyEcommerceIntegrationClient();
                 var dati = LEIHelper.GetDatiClient();
                 var header = LEIHelper.GetShieldHeader();
                 // The shield header must be added inside this scope, on OperationContext.Current,
@@ -89,8 +90,8 @@ namespace Bramelix.Integration
                     // failed with no error attached.
                     if (risultato.RisultatoOperazione.CodiceStato == 0)
                     {
-                        // This projection is lazy: stores are built, and coordinates converted,
-                        // each time the sequence is enumerated, not here.
+                        // The stores are built here, once, so that the cached list and every
+                        // enumeration of it hold the same objects.
                         stores = risultato.Schede.Select(s => new Store()
                         {
                             Id = s.Codice,
@@ -107,7 +108,7 @@ namespace Bramelix.Integration
                             Latitude = Convert.ToDouble(s.Latitudine),
                             Longitude = Convert.ToDouble(s.Longitudine),
                             UrlFlyer = s.UrlVolantino
-                        });
+                        }).ToList();
 
                         rdo = OperationResult<IEnumerable<Store>>.IsSuccess(stores);
                     }
@@ -120,12 +121,15 @@ namespace Bramelix.Integration
             }
             catch (Exception ex)
             {
+                // A call that throws leaves the channel open: it is aborted, as it can't be closed.
+                lc?.Abort();
                 return OperationResult<IEnumerable<Store>>.IsFailed().AddError("StoresService.GetStores", ex);
             }
         }
 
         private async Task<OperationResult<Store>> GetStoreRemote(string id, User user, CultureInfo cultureInfo)
         {
+            LoyaltyEcommerceIntegrationClient lc = null;
             try
             {
                 // Starts as failed so that a non-zero status code returns a failure without
@@ -133,7 +137,7 @@ namespace Bramelix.Integration
                 var rdo = OperationResult<Store>.IsFailed();
                 var store = new Store();
 
-                var lc = new LoyaltyEcommerceIntegrationClient();
+                lc = new LoyaltyEcommerceIntegrationClient();
                 var dati = LEIHelper.GetDatiClient();
                 var header = LEIHelper.GetShieldHeader();
                 using (new OperationContextScope(lc.InnerChannel))
@@ -181,6 +185,7 @@ namespace Bramelix.Integration
             }
             catch (Exception ex)
             {
+                lc?.Abort();
                 return OperationResult<Store>.IsFailed().AddError("StoresService.GetStore", ex);
             }
         }
